@@ -30,25 +30,15 @@ namespace howto_WPF_3D_arrows
                 for (int k = 0; k < corners.Length; k++)
                 {
                     Vector3D next = corners[(k + 1) % corners.Length];
-                    Point3D p1 = point1 + axis * along[i] + corners[k] * radius[i];
-                    Point3D p2 = point1 + axis * along[i] + next * radius[i];
-                    Point3D p3 = point1 + axis * along[i + 1] + next * radius[i + 1];
-                    Point3D p4 = point1 + axis * along[i + 1] + corners[k] * radius[i + 1];
-                    AddTriangle(mesh, p1, p2, p3);                          // counter-clockwise seen from outside
-                    AddTriangle(mesh, p1, p3, p4);
+                    int first = mesh.Positions.Count;
+                    mesh.Positions.Add(point1 + axis * along[i] + corners[k] * radius[i]);
+                    mesh.Positions.Add(point1 + axis * along[i] + next * radius[i]);
+                    mesh.Positions.Add(point1 + axis * along[i + 1] + next * radius[i + 1]);
+                    mesh.Positions.Add(point1 + axis * along[i + 1] + corners[k] * radius[i + 1]);
+                    foreach (int index in new int[] { 0, 1, 2, 0, 2, 3 })
+                        mesh.TriangleIndices.Add(first + index);            // two triangles, counter-clockwise seen from outside
                 }
             }
-        }
-
-        // function AddTriangle adds one triangle with its own three points
-        private static void AddTriangle(MeshGeometry3D mesh, Point3D p1, Point3D p2, Point3D p3)
-        {
-            mesh.Positions.Add(p1);
-            mesh.TriangleIndices.Add(mesh.Positions.Count - 1);
-            mesh.Positions.Add(p2);
-            mesh.TriangleIndices.Add(mesh.Positions.Count - 1);
-            mesh.Positions.Add(p3);
-            mesh.TriangleIndices.Add(mesh.Positions.Count - 1);
         }
     }
 }
