@@ -572,21 +572,25 @@ namespace Koordinatentransformation
 
         private void ScrollBar1_Scroll(object sender, ScrollEventArgs e)
         {
+            ScrollBar1.Value = e.NewValue;                                  // Value holds the old position until Scroll is handled
             execute();                                                      // execute function execute when the scroll bar of multiplier of g1 is scrolled
         }
 
         private void ScrollBar2_Scroll(object sender, ScrollEventArgs e)
         {
+            ScrollBar2.Value = e.NewValue;                                  // Value holds the old position until Scroll is handled
             execute();                                                      // execute function execute when the scroll bar of multiplier of g2 is scrolled
         }
 
         private void ScrollBar3_Scroll(object sender, ScrollEventArgs e)
         {
+            ScrollBar3.Value = e.NewValue;                                  // Value holds the old position until Scroll is handled
             execute();                                                      // execute function execute when the scroll bar of multiplier of g3 is scrolled
         }
 
         private void ScrollBarA_Scroll(object sender, ScrollEventArgs e)
         {
+            ScrollBarA.Value = e.NewValue;                                  // Value holds the old position until Scroll is handled
             execute();                                                      // execute function execute when the scroll bar of multiplier of a is scrolled
         }
 
@@ -969,21 +973,25 @@ namespace Koordinatentransformation
 
         private void ScrollBarB_Scroll(object sender, ScrollEventArgs e)
         {
+            ScrollBarB.Value = e.NewValue;                                  // Value holds the old position until Scroll is handled
             execute2();                                                      // execute function execute2 when the scroll bar of multiplier of b is scrolled
         }
 
         private void ScrollBarPre_Scroll(object sender, ScrollEventArgs e)
         {
+            ScrollBarPre.Value = e.NewValue;                                // Value holds the old position until Scroll is handled
             execute2();                                                      // execute function execute2 when the scroll bar of precession is scrolled
         }
 
         private void ScrollBarNut_Scroll(object sender, ScrollEventArgs e)
         {
+            ScrollBarNut.Value = e.NewValue;                                // Value holds the old position until Scroll is handled
             execute2();                                                      // execute function execute2 when the scroll bar of nutation is scrolled
         }
 
         private void ScrollBarRot_Scroll(object sender, ScrollEventArgs e)
         {
+            ScrollBarRot.Value = e.NewValue;                                // Value holds the old position until Scroll is handled
             execute2();                                                      // execute function execute2 when the scroll bar of intrinsic rotation is scrolled
         }
 
