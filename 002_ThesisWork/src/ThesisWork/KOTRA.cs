@@ -666,56 +666,57 @@ namespace Koordinatentransformation
                     string data;
 
                     // take the filename of the load file dialog
-                    FileStream fs = new FileStream(dlgOpen.FileName, FileMode.Open);
-                    StreamReader sr = new StreamReader(fs);
+                    using (FileStream fs = new FileStream(dlgOpen.FileName, FileMode.Open))
+                    using (StreamReader sr = new StreamReader(fs))
+                    {
+                        // and read all text controls and the scroll bar positions from it
+                        data = sr.ReadLine();
+                        textBox1x.Text = Convert.ToDouble(data).ToString("0.00");
+                        data = sr.ReadLine();
+                        textBox1y.Text = Convert.ToDouble(data).ToString("0.00");
+                        data = sr.ReadLine();
+                        textBox1z.Text = Convert.ToDouble(data).ToString("0.00");
+                        data = sr.ReadLine();
+                        textBox2x.Text = Convert.ToDouble(data).ToString("0.00");
+                        data = sr.ReadLine();
+                        textBox2y.Text = Convert.ToDouble(data).ToString("0.00");
+                        data = sr.ReadLine();
+                        textBox2z.Text = Convert.ToDouble(data).ToString("0.00");
+                        data = sr.ReadLine();
+                        textBox3x.Text = Convert.ToDouble(data).ToString("0.00");
+                        data = sr.ReadLine();
+                        textBox3y.Text = Convert.ToDouble(data).ToString("0.00");
+                        data = sr.ReadLine();
+                        textBox3z.Text = Convert.ToDouble(data).ToString("0.00");
+                        data = sr.ReadLine();
+                        textBoxAx.Text = Convert.ToDouble(data).ToString("0.00");
+                        data = sr.ReadLine();
+                        textBoxAy.Text = Convert.ToDouble(data).ToString("0.00");
+                        data = sr.ReadLine();
+                        textBoxAz.Text = Convert.ToDouble(data).ToString("0.00");
 
-                    // and read all text controls and the scroll bar positions from it
-                    data = sr.ReadLine();
-                    textBox1x.Text = Convert.ToDouble(data).ToString("0.00");
-                    data = sr.ReadLine();
-                    textBox1y.Text = Convert.ToDouble(data).ToString("0.00");
-                    data = sr.ReadLine();
-                    textBox1z.Text = Convert.ToDouble(data).ToString("0.00");
-                    data = sr.ReadLine();
-                    textBox2x.Text = Convert.ToDouble(data).ToString("0.00");
-                    data = sr.ReadLine();
-                    textBox2y.Text = Convert.ToDouble(data).ToString("0.00");
-                    data = sr.ReadLine();
-                    textBox2z.Text = Convert.ToDouble(data).ToString("0.00");
-                    data = sr.ReadLine();
-                    textBox3x.Text = Convert.ToDouble(data).ToString("0.00");
-                    data = sr.ReadLine();
-                    textBox3y.Text = Convert.ToDouble(data).ToString("0.00");
-                    data = sr.ReadLine();
-                    textBox3z.Text = Convert.ToDouble(data).ToString("0.00");
-                    data = sr.ReadLine();
-                    textBoxAx.Text = Convert.ToDouble(data).ToString("0.00");
-                    data = sr.ReadLine();
-                    textBoxAy.Text = Convert.ToDouble(data).ToString("0.00");
-                    data = sr.ReadLine();
-                    textBoxAz.Text = Convert.ToDouble(data).ToString("0.00");
+                        // enable the scroll bars
+                        ScrollBar1.Enabled = true;
+                        ScrollBar2.Enabled = true;
+                        ScrollBar3.Enabled = true;
+                        ScrollBarA.Enabled = true;
 
-                    // enable the scroll bars
-                    ScrollBar1.Enabled = true;
-                    ScrollBar2.Enabled = true;
-                    ScrollBar3.Enabled = true;
-                    ScrollBarA.Enabled = true;
+                        data = sr.ReadLine();
+                        ScrollBar1.Value = Convert.ToInt16(data);
 
-                    data = sr.ReadLine();
-                    ScrollBar1.Value = Convert.ToInt16(data);
+                        data = sr.ReadLine();
+                        ScrollBar2.Value = Convert.ToInt16(data);
 
-                    data = sr.ReadLine();
-                    ScrollBar2.Value = Convert.ToInt16(data);
+                        data = sr.ReadLine();
+                        ScrollBar3.Value = Convert.ToInt16(data);
 
-                    data = sr.ReadLine();
-                    ScrollBar3.Value = Convert.ToInt16(data);
+                        data = sr.ReadLine();
+                        ScrollBarA.Value = Convert.ToInt16(data);
 
-                    data = sr.ReadLine();
-                    ScrollBarA.Value = Convert.ToInt16(data);
-
-                    // and close it again
-                    sr.Close();
-                    fs.Close();
+                        // and close it again
+                        sr.Close();
+                        fs.Close();
+                    }
 
                     execute();                                                      // execute function execute
                 }
@@ -1058,39 +1059,40 @@ namespace Koordinatentransformation
                     string data;
 
                     // take the filename of the load file dialog
-                    FileStream fs = new FileStream(dlgOpen.FileName, FileMode.Open);
-                    StreamReader sr = new StreamReader(fs);
+                    using (FileStream fs = new FileStream(dlgOpen.FileName, FileMode.Open))
+                    using (StreamReader sr = new StreamReader(fs))
+                    {
+                        // and read all text controls and the scroll bar positions from it
+                        data = sr.ReadLine();
+                        textBoxBx.Text = Convert.ToDouble(data).ToString("0.00");
+                        data = sr.ReadLine();
+                        textBoxBy.Text = Convert.ToDouble(data).ToString("0.00");
+                        data = sr.ReadLine();
+                        textBoxBz.Text = Convert.ToDouble(data).ToString("0.00");
 
-                    // and read all text controls and the scroll bar positions from it
-                    data = sr.ReadLine();
-                    textBoxBx.Text = Convert.ToDouble(data).ToString("0.00");
-                    data = sr.ReadLine();
-                    textBoxBy.Text = Convert.ToDouble(data).ToString("0.00");
-                    data = sr.ReadLine();
-                    textBoxBz.Text = Convert.ToDouble(data).ToString("0.00");
-
-                    // enable the scroll bars
-                    ScrollBarB.Enabled = true;
-                    ScrollBarPre.Enabled = true;
-                    ScrollBarNut.Enabled = true;
-                    ScrollBarRot.Enabled = true;
+                        // enable the scroll bars
+                        ScrollBarB.Enabled = true;
+                        ScrollBarPre.Enabled = true;
+                        ScrollBarNut.Enabled = true;
+                        ScrollBarRot.Enabled = true;
 
 
-                    data = sr.ReadLine();
-                    ScrollBarB.Value = Convert.ToInt16(data);
+                        data = sr.ReadLine();
+                        ScrollBarB.Value = Convert.ToInt16(data);
 
-                    data = sr.ReadLine();
-                    ScrollBarPre.Value = Convert.ToInt16(data);
+                        data = sr.ReadLine();
+                        ScrollBarPre.Value = Convert.ToInt16(data);
 
-                    data = sr.ReadLine();
-                    ScrollBarNut.Value = Convert.ToInt16(data);
+                        data = sr.ReadLine();
+                        ScrollBarNut.Value = Convert.ToInt16(data);
 
-                    data = sr.ReadLine();
-                    ScrollBarRot.Value = Convert.ToInt16(data);
+                        data = sr.ReadLine();
+                        ScrollBarRot.Value = Convert.ToInt16(data);
 
-                    // and close it again
-                    sr.Close();
-                    fs.Close();
+                        // and close it again
+                        sr.Close();
+                        fs.Close();
+                    }
 
                     execute2();                                                      // execute function execute2
                 }
