@@ -294,6 +294,8 @@ namespace Koordinatentransformation
             double d;
             d = C[0, 0] * C[1, 1] * C[2, 2] + C[1, 0] * C[2, 1] * C[0, 2] + C[2, 0] * C[0, 1] * C[1, 2]
                 - C[0, 2] * C[1, 1] * C[2, 0] - C[1, 2] * C[2, 1] * C[0, 0] - C[2, 2] * C[0, 1] * C[1, 0];
+            if (d == 0)
+                throw new DivideByZeroException();                          // g₁, g₂ and g₃ are linearly dependent, C has no inverse
             C_[0, 0] = C_[0, 0] / d;
             C_[1, 0] = C_[1, 0] / d;
             C_[2, 0] = C_[2, 0] / d;
@@ -558,6 +560,10 @@ namespace Koordinatentransformation
                 ScrollBar3.Enabled = true;
                 ScrollBarA.Enabled = true;
                 buttonSave1.Enabled = true;
+            }
+            catch (DivideByZeroException)                                   // if C has no inverse
+            {
+                MessageBox.Show("g₁, g₂ and g₃ must be linearly independent.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch                                                           // if there is any error
             {
