@@ -129,7 +129,7 @@ namespace WpfCustomControlLibrary1
             Gx1Arrowmodel = new GeometryModel3D(Gx1Arrowmesh, material7);
             MainModel3Dgroup.Children.Add(Gx1Arrowmodel);
             var Gx2Arrowmesh = new MeshGeometry3D();
-            MeshExtensions.AddArrow(Gx2Arrowmesh, Origin, Gx2, new Vector3D(Gx2.Y + 97, Gx2.Y + 67, Gx2.Z + 10), .25);
+            MeshExtensions.AddArrow(Gx2Arrowmesh, Origin, Gx2, new Vector3D(Gx2.X + 97, Gx2.Y + 67, Gx2.Z + 10), .25);
             DiffuseMaterial material8 = new DiffuseMaterial(Brushes.Cyan);
             Gx2Arrowmodel = new GeometryModel3D(Gx2Arrowmesh, material8);
             MainModel3Dgroup.Children.Add(Gx2Arrowmodel);
