@@ -204,7 +204,6 @@ namespace Koordinatentransformation
 
         public Kotra()
         {
-            components = null;
             InitializeComponent();
             launch3D();                                                     // launch 3D window
 
@@ -474,13 +473,13 @@ namespace Koordinatentransformation
                 aabs = Math.Sqrt(Math.Pow(a[0, 0], 2) + Math.Pow(a[0, 1], 2) + Math.Pow(a[0, 2], 2));
 
                 // read values from the scroll bars of the multiplier controls and store them in variables
-                scale_g_1 = Convert.ToInt32(ScrollBar1.Value) / 100f;
+                scale_g_1 = ScrollBar1.Value / 100f;
                 label1absmult.Text = scale_g_1.ToString("0.00");
-                scale_g_2 = Convert.ToInt32(ScrollBar2.Value) / 100f;
+                scale_g_2 = ScrollBar2.Value / 100f;
                 label2absmult.Text = scale_g_2.ToString("0.00");
-                scale_g_3 = Convert.ToInt32(ScrollBar3.Value) / 100f;
+                scale_g_3 = ScrollBar3.Value / 100f;
                 label3absmult.Text = scale_g_3.ToString("0.00");
-                scale_a = Convert.ToInt32(ScrollBarA.Value) / 100f;
+                scale_a = ScrollBarA.Value / 100f;
                 labelAabsmult.Text = scale_a.ToString("0.00");
 
                 // calculate the scaled values of the vectors
@@ -913,12 +912,12 @@ namespace Koordinatentransformation
                 theta = ScrollBarNut.Value / 100f * Math.PI;
                 psi = ScrollBarRot.Value / 100f * Math.PI;
 
-                labelPre.Text = "ψ  =  " + (Convert.ToInt32(ScrollBarPre.Value) / 100f).ToString("0.00") + " π";
-                labelNut.Text = "ϑ  =  " + (Convert.ToInt32(ScrollBarNut.Value) / 100f).ToString("0.00") + " π";
-                labelRot.Text = "φ  =  " + (Convert.ToInt32(ScrollBarRot.Value) / 100f).ToString("0.00") + " π";
+                labelPre.Text = "ψ  =  " + (ScrollBarPre.Value / 100f).ToString("0.00") + " π";
+                labelNut.Text = "ϑ  =  " + (ScrollBarNut.Value / 100f).ToString("0.00") + " π";
+                labelRot.Text = "φ  =  " + (ScrollBarRot.Value / 100f).ToString("0.00") + " π";
 
                 babs = Math.Sqrt(Math.Pow(b[0, 0], 2) + Math.Pow(b[0, 1], 2) + Math.Pow(b[0, 2], 2));
-                scale_b = Convert.ToInt32(ScrollBarB.Value) / 100f;
+                scale_b = ScrollBarB.Value / 100f;
                 labelBabsmult.Text = scale_b.ToString("0.00");
 
                 // calculate the scaled values of the vectors
@@ -954,7 +953,6 @@ namespace Koordinatentransformation
                     double[] param1 = { h1[0, 0], h1[0, 1], h1[0, 2] };
                     double[] param2 = { h2[0, 0], h2[0, 1], h2[0, 2] };
                     double[] param3 = { h3[0, 0], h3[0, 1], h3[0, 2] };
-                    double[] param4 = { (float)a[0, 0], (float)a[0, 1], (float)a[0, 2] };
 
                     if (!wpfwindow.IsVisible)
                         launch3D();
