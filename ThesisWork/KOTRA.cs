@@ -200,7 +200,7 @@ namespace Koordinatentransformation
         private HScrollBar ScrollBarPre;
         private Label labelBabsmult;
         private Button buttonInfo;
-        private Button button1;
+        private Button buttonInfo2;
 
         public Kotra()
         {
@@ -1262,7 +1262,7 @@ namespace Koordinatentransformation
             this.label10 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.tabPageRot = new System.Windows.Forms.TabPage();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonInfo2 = new System.Windows.Forms.Button();
             this.buttonStart2 = new System.Windows.Forms.Button();
             this.buttonReset2 = new System.Windows.Forms.Button();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
@@ -2412,7 +2412,7 @@ namespace Koordinatentransformation
             // tabPageRot
             // 
             this.tabPageRot.BackColor = System.Drawing.Color.LightGray;
-            this.tabPageRot.Controls.Add(this.button1);
+            this.tabPageRot.Controls.Add(this.buttonInfo2);
             this.tabPageRot.Controls.Add(this.buttonStart2);
             this.tabPageRot.Controls.Add(this.buttonReset2);
             this.tabPageRot.Controls.Add(this.groupBox6);
@@ -2427,15 +2427,15 @@ namespace Koordinatentransformation
             this.tabPageRot.TabIndex = 0;
             this.tabPageRot.Text = "Euler Angles";
             // 
-            // button1
+            // buttonInfo2
             // 
-            this.button1.Location = new System.Drawing.Point(279, 741);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(25, 47);
-            this.button1.TabIndex = 9;
-            this.button1.Text = "?";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.buttonInfo_Click);
+            this.buttonInfo2.Location = new System.Drawing.Point(279, 741);
+            this.buttonInfo2.Name = "buttonInfo2";
+            this.buttonInfo2.Size = new System.Drawing.Size(25, 47);
+            this.buttonInfo2.TabIndex = 9;
+            this.buttonInfo2.Text = "?";
+            this.buttonInfo2.UseVisualStyleBackColor = true;
+            this.buttonInfo2.Click += new System.EventHandler(this.buttonInfo_Click);
             // 
             // buttonStart2
             // 
