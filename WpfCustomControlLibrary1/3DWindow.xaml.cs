@@ -33,9 +33,9 @@ namespace WpfCustomControlLibrary1
           private GeometryModel3D Gx3Arrowmodel;
           private GeometryModel3D AArrowmodel;
           Dictionary<Point3D, int> PointDictionary = new Dictionary<Point3D, int>();
-          bool Hit1 = false;
-          bool Hit2 = false;
-          bool Hit3 = false;
+          bool LeftButtonHeld = false;
+          bool RightButtonHeld = false;
+          bool ViewportMaximized = false;
           double MouseX = 0, MouseY = 0;
           double CameraPhiOrig, CameraThetaOrig, CameraROrig;
           double slow = 0.01;
@@ -346,30 +346,30 @@ namespace WpfCustomControlLibrary1
         // Start turning the camera.
         private void Window_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            if (!Hit1)
+            if (!LeftButtonHeld)
             {
                 MouseX = Mouse.GetPosition(this).X;
                 MouseY = Mouse.GetPosition(this).Y;
                 CameraThetaOrig = CameraTheta;
                 CameraPhiOrig = CameraPhi;
             }
-            Hit1 = true;
+            LeftButtonHeld = true;
         }
 
         private void Window_MouseRightButtonDown(object sender, MouseButtonEventArgs e)
         {
-            if (!Hit2)
+            if (!RightButtonHeld)
             {
                 CameraROrig = CameraR;
                 MouseY = Mouse.GetPosition(this).Y;
             }
-            Hit2 = true;
+            RightButtonHeld = true;
         }
 
         // Turn the camera.
         private void Window_MouseMove(object sender, MouseEventArgs e)
         {
-            if (Hit1 && !Hit2)
+            if (LeftButtonHeld && !RightButtonHeld)
             {
                 CameraTheta = CameraThetaOrig + (Mouse.GetPosition(this).X - MouseX) * slow;
                 CameraPhi = CameraPhiOrig + (Mouse.GetPosition(this).Y - MouseY) * slow;
@@ -386,7 +386,7 @@ namespace WpfCustomControlLibrary1
                     CameraPhiOrig = CameraPhi;
                 }
             }
-            if (Hit1 && Hit2)
+            if (LeftButtonHeld && RightButtonHeld)
             {
                 CameraR = CameraROrig + (Mouse.GetPosition(this).Y - MouseY) * 5 * slow; //5 for flipping difference in mousemove axes
                 if (CameraR < 1) CameraR = 1;
@@ -397,11 +397,11 @@ namespace WpfCustomControlLibrary1
         // Stop turning the camera.
         private void Window_MouseUp(object sender, MouseButtonEventArgs e)
         {
-            Hit1 = false;
+            LeftButtonHeld = false;
         }
         private void Window_MouseRightButtonUp(object sender, MouseButtonEventArgs e)
         {
-            Hit2 = false;
+            RightButtonHeld = false;
         }
 
 
@@ -484,17 +484,17 @@ namespace WpfCustomControlLibrary1
         //to maximize the viewport
         private void Window_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
-            if (!Hit3)
+            if (!ViewportMaximized)
             {
                 this.WindowState = WindowState.Maximized;
                 this.WindowStyle = WindowStyle.None;
-                Hit3 = true;
+                ViewportMaximized = true;
             }
-            else if (Hit3)
+            else if (ViewportMaximized)
             {
                 this.WindowState = WindowState.Normal;
                 this.WindowStyle = WindowStyle.SingleBorderWindow;
-                Hit3 = false;
+                ViewportMaximized = false;
             }
         }
 
