@@ -229,8 +229,7 @@ namespace WpfCustomControlLibrary1
             }
             foreach (KeyValuePair<string, Point3D> entry in Vectors)
             {
-                Point3D vector = new Point3D(entry.Value.X, entry.Value.Y, entry.Value.Z);
-                TextBlock label = giveMeTextBlock(entry.Key, vector, this.MainViewport);
+                TextBlock label = giveMeTextBlock(entry.Key, entry.Value, this.MainViewport);
                 mainViewportCanvas.Children.Add(label);
             }
         }
@@ -427,7 +426,7 @@ namespace WpfCustomControlLibrary1
             {
                 bool fSucceed;
                 Viewport3DVisual vp3DV = VisualTreeHelper.GetParent(MainViewport.Children[0]) as Viewport3DVisual;
-                Matrix3D m = _3DTools.MathUtils.TryWorldToViewportTransform(vp3DV, out fSucceed);
+                _3DTools.MathUtils.TryWorldToViewportTransform(vp3DV, out fSucceed);
                 if (fSucceed)
                 {
                     setLabels();
